@@ -24,7 +24,7 @@ internal static class RichTextCompiler
             output.Append(source, position, open - position);
             var text = source.Substring(open + 1, close - open - 1);
             position = close + 1;
-            // "lb" is read before the one-letter codes, so the 'l' is never taken as plain text.
+            // "lb" is the one two-letter code; it is taken whole, so text right after it stays plain.
             var code = string.CompareOrdinal(source, position, "lb", 0, 2) == 0 ? "lb"
                 : position < source.Length ? source.Substring(position, 1) : "";
             var color = code switch
